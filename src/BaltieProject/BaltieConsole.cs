@@ -38,15 +38,15 @@ namespace BaltieProject {
             XConsoleUtility.ConsoleTitle = "Výtah";
 
             int osoba = 1;
-            int hmotnostmaxima = 0;
+            int celkovahmotnost = 0;
 
             do {
                 XConsoleUtility.Write("Zadej váhu " + osoba + ". osoby: ");
                 int hmotnostosoby = Convert.ToInt32(Console.ReadLine());
                 osoba++;
-                hmotnostmaxima = hmotnostmaxima + hmotnostosoby;
-                Console.WriteLine("Nastoupila osoba č. " + (osoba - 1) + ", která má " + hmotnostosoby + ". Celkově už mají " + hmotnostmaxima + ".");
-            } while (hmotnostmaxima <= 350);
+                celkovahmotnost = celkovahmotnost + hmotnostosoby;
+                Console.WriteLine("Nastoupila osoba č. " + (osoba - 1) + ", která má " + hmotnostosoby + ". Celkově už mají " + celkovahmotnost + ".");
+            } while (celkovahmotnost <= 350);
 
             Console.WriteLine("Vystupovat!");
 
